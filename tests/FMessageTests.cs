@@ -1,0 +1,27 @@
+using System.Drawing;
+using System.Windows.Forms;
+using CRErro80;
+using Xunit;
+
+public class FMessageTests
+{
+    [Fact]
+    public void ShowsTheMessageInAFixedDialogWithItsImage()
+    {
+        using (var form = new fMessage())
+        {
+            form.lblMsg.Text = "Disk full";
+            form.Show();
+            Application.DoEvents();
+
+            Assert.True(form.Visible);
+            Assert.Equal("Disk full", form.lblMsg.Text);
+            Assert.Equal(FormBorderStyle.FixedDialog, form.FormBorderStyle);
+            Assert.False(form.MaximizeBox);
+            Assert.False(form.MinimizeBox);
+            Assert.False(form.ControlBox);
+            Assert.Equal(new Size(32, 32), form.imgMsg.Image.Size);
+            Assert.Equal(new Size(16, 16), form.Icon.Size);
+        }
+    }
+}
