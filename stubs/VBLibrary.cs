@@ -15,31 +15,22 @@ namespace VBLibrary
 
     public abstract class VB6Form : Form
     {
-        private VBRUN.FormBorderStyleConstants _borderStyle;
-
         protected abstract void InitializeComponents();
 
         public bool ObjectIsInitializing { get; set; }
 
         public VBRUN.FormBorderStyleConstants BorderStyle
         {
-            get { return _borderStyle; }
-            set
-            {
-                _borderStyle = value;
-                FormBorderStyle = (FormBorderStyle)value;
-            }
+            set { FormBorderStyle = (FormBorderStyle)value; }
         }
 
         public bool MaxButton
         {
-            get { return MaximizeBox; }
             set { MaximizeBox = value; }
         }
 
         public bool MinButton
         {
-            get { return MinimizeBox; }
             set { MinimizeBox = value; }
         }
     }

@@ -12,7 +12,6 @@ public class FMessageTests
         {
             form.lblMsg.Text = "Disk full";
             form.Show();
-            Application.DoEvents();
 
             Assert.True(form.Visible);
             Assert.Equal("Disk full", form.lblMsg.Text);
