@@ -1,10 +1,18 @@
 using System.Drawing;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using CRErro80;
 using Xunit;
 
 public class FMessageTests
 {
+    // Starts Mono's timer now: xunit's runner sets its first timer as the process exits,
+    // and Mono 6.8 then aborts now and then.
+    static FMessageTests()
+    {
+        Task.Delay(1).Wait();
+    }
+
     [Fact]
     public void ShowsTheMessageInAFixedDialogWithItsImage()
     {
