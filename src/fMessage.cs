@@ -87,14 +87,14 @@ namespace CRErro80
             SuspendLayout();
             lblMsg.AutoSize = true;
             lblMsg.BackColor = SystemColors.Control;
-            lblMsg.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Bold, GraphicsUnit.Point, Conversions.ToByte(0));
+            lblMsg.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Bold, GraphicsUnit.Point, 0);
             lblMsg.ForeColor = SystemColors.ControlText;
             lblMsg.Location = new Point(63, 24);
             lblMsg.Name = "lblMsg";
             lblMsg.Size = new Size(12, 13);
             lblMsg.TabIndex = 0;
             lblMsg.Text = "*";
-            imgMsg.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Bold, GraphicsUnit.Point, Conversions.ToByte(0));
+            imgMsg.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Bold, GraphicsUnit.Point, 0);
             imgMsg.Image = (Image)resources.GetObject("imgMsg.Image");
             imgMsg.Location = new Point(18, 14);
             imgMsg.Name = "imgMsg";
@@ -110,7 +110,7 @@ namespace CRErro80
             Controls.Add(imgMsg);
             Controls.Add(lblMsg);
             Cursor = Cursors.Default;
-            Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Bold, GraphicsUnit.Point, Conversions.ToByte(0));
+            Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Bold, GraphicsUnit.Point, 0);
             Icon = (Icon)resources.GetObject("$this.Icon");
             Location = new Point(68, 108);
             MaxButton = false;
