@@ -3,10 +3,8 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using VBLibrary;
-using CRErro80;
 namespace CRErro80
 {
     [DesignerGenerated()]
