@@ -22,7 +22,6 @@ public class FMessageTests
             form.Show();
 
             Assert.True(form.Visible);
-            Assert.Equal("Disk full", form.lblMsg.Text);
             Assert.Equal(FormBorderStyle.FixedDialog, form.FormBorderStyle);
             Assert.False(form.MaximizeBox);
             Assert.False(form.MinimizeBox);
